@@ -1033,6 +1033,7 @@ namespace BELLERIA
             this.ckFlinear.Text = "Bank F\r\nLinear";
             this.ckFlinear.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ckFlinear.UseVisualStyleBackColor = true;
+            this.ckFlinear.CheckedChanged += new System.EventHandler(this.ckFlinear_CheckedChanged);
             this.ckFpgen.AutoSize = true;
             this.ckFpgen.Location = new System.Drawing.Point(270, 624);
             this.ckFpgen.Name = "ckFpgen";
@@ -1040,6 +1041,7 @@ namespace BELLERIA
             this.ckFpgen.TabIndex = 297;
             this.ckFpgen.Text = "Bank F \r\nPatGen";
             this.ckFpgen.UseVisualStyleBackColor = true;
+            this.ckFpgen.CheckedChanged += new System.EventHandler(this.ckFpgen_CheckedChanged);
             this.label16.AutoSize = true;
             this.label16.Location = new System.Drawing.Point(95, 602);
             this.label16.Name = "label16";
@@ -1054,6 +1056,7 @@ namespace BELLERIA
             this.ckElinear.Text = "Bank E\r\nLinear";
             this.ckElinear.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ckElinear.UseVisualStyleBackColor = true;
+            this.ckElinear.CheckedChanged += new System.EventHandler(this.ckElinear_CheckedChanged);
             this.ckEpgen.AutoSize = true;
             this.ckEpgen.Location = new System.Drawing.Point(270, 560);
             this.ckEpgen.Name = "ckEpgen";
@@ -1061,6 +1064,7 @@ namespace BELLERIA
             this.ckEpgen.TabIndex = 294;
             this.ckEpgen.Text = "Bank E \r\nPatGen";
             this.ckEpgen.UseVisualStyleBackColor = true;
+            this.ckEpgen.CheckedChanged += new System.EventHandler(this.ckEpgen_CheckedChanged);
             this.label17.AutoSize = true;
             this.label17.Location = new System.Drawing.Point(94, 538);
             this.label17.Name = "label17";
@@ -1075,6 +1079,7 @@ namespace BELLERIA
             this.ckDlinear.Text = "Bank D\r\nLinear";
             this.ckDlinear.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ckDlinear.UseVisualStyleBackColor = true;
+            this.ckDlinear.CheckedChanged += new System.EventHandler(this.ckDlinear_CheckedChanged);
             this.ckDpgen.AutoSize = true;
             this.ckDpgen.Location = new System.Drawing.Point(269, 498);
             this.ckDpgen.Name = "ckDpgen";
@@ -1082,6 +1087,7 @@ namespace BELLERIA
             this.ckDpgen.TabIndex = 291;
             this.ckDpgen.Text = "Bank D \r\nPatGen";
             this.ckDpgen.UseVisualStyleBackColor = true;
+            this.ckDpgen.CheckedChanged += new System.EventHandler(this.ckDpgen_CheckedChanged);
             this.label15.AutoSize = true;
             this.label15.Location = new System.Drawing.Point(94, 476);
             this.label15.Name = "label15";
@@ -1149,6 +1155,7 @@ namespace BELLERIA
             this.ckBpwm.TabIndex = 278;
             this.ckBpwm.Text = "B";
             this.ckBpwm.UseVisualStyleBackColor = true;
+            this.ckBpwm.CheckedChanged += new System.EventHandler(this.ckBpwm_CheckedChanged);
             this.ckCpwm.AutoSize = true;
             this.ckCpwm.Location = new System.Drawing.Point(277, 319);
             this.ckCpwm.Name = "ckCpwm";
@@ -1156,6 +1163,7 @@ namespace BELLERIA
             this.ckCpwm.TabIndex = 277;
             this.ckCpwm.Text = "C";
             this.ckCpwm.UseVisualStyleBackColor = true;
+            this.ckCpwm.CheckedChanged += new System.EventHandler(this.ckCpwm_CheckedChanged);
             this.ckDpwm.AutoSize = true;
             this.ckDpwm.Location = new System.Drawing.Point(214, 319);
             this.ckDpwm.Name = "ckDpwm";
@@ -1163,6 +1171,7 @@ namespace BELLERIA
             this.ckDpwm.TabIndex = 276;
             this.ckDpwm.Text = "D";
             this.ckDpwm.UseVisualStyleBackColor = true;
+            this.ckDpwm.CheckedChanged += new System.EventHandler(this.ckDpwm_CheckedChanged);
             this.ckEpwm.AutoSize = true;
             this.ckEpwm.Location = new System.Drawing.Point(152, 319);
             this.ckEpwm.Name = "ckEpwm";
@@ -1170,6 +1179,7 @@ namespace BELLERIA
             this.ckEpwm.TabIndex = 275;
             this.ckEpwm.Text = "E";
             this.ckEpwm.UseVisualStyleBackColor = true;
+            this.ckEpwm.CheckedChanged += new System.EventHandler(this.ckEpwm_CheckedChanged);
             this.ckFpwm.AutoSize = true;
             this.ckFpwm.Location = new System.Drawing.Point(91, 319);
             this.ckFpwm.Name = "ckFpwm";
@@ -1177,6 +1187,7 @@ namespace BELLERIA
             this.ckFpwm.TabIndex = 274;
             this.ckFpwm.Text = "F";
             this.ckFpwm.UseVisualStyleBackColor = true;
+            this.ckFpwm.CheckedChanged += new System.EventHandler(this.ckFpwm_CheckedChanged);
             this.label12.AutoSize = true;
             this.label12.Location = new System.Drawing.Point(88, 293);
             this.label12.Name = "label12";

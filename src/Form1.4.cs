@@ -323,6 +323,7 @@ namespace BELLERIA {
    this.btnStartRamp.TabIndex = 242;
    this.btnStartRamp.Text = "Start\r\n Ramp";
    this.btnStartRamp.UseVisualStyleBackColor = true;
+   this.btnStartRamp.Click += new System.EventHandler(this.btnStartRamp_Click);
    // 
    // comboBox_RampTimeSelect
    // 
@@ -479,6 +480,7 @@ namespace BELLERIA {
    this.btnRead.TabIndex = 1;
    this.btnRead.Text = "Read";
    this.btnRead.UseVisualStyleBackColor = true;
+   this.btnRead.Click += new System.EventHandler(this.btnRead_Click);
    // 
    // btnWrite
    // 
@@ -615,6 +617,7 @@ namespace BELLERIA {
    this.ckbxUseRepeatStart.TabIndex = 218;
    this.ckbxUseRepeatStart.Text = "Use Read Repeated Start";
    this.ckbxUseRepeatStart.UseVisualStyleBackColor = true;
+   this.ckbxUseRepeatStart.CheckedChanged += new System.EventHandler(this.ckbxUseRepeatStart_CheckedChanged);
    // 
    // ckbxPullup
    // 

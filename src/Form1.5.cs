@@ -146,8 +146,8 @@ namespace BELLERIA
 			this.grpI2C.Enabled = enable;
 			this.grpLED.Enabled = enable;
             this.debug_assist();
-			this.btn6_Default.PerformClick();
-			this.btn5_Default.PerformClick();
+			this.btn6_Default_Click(this.btn6_Default, EventArgs.Empty);
+			this.btn5_Default_Click(this.btn5_Default, EventArgs.Empty);
 			this.dgvData.Rows.Add(this.dgvNumRows);
             this.cbu2aPWMPolarity.SelectedIndex = 0;
 		}
@@ -413,7 +413,7 @@ namespace BELLERIA
 					// again after this, so its defaults land once the GPIO state is set.
 					this._usb2any.SetGPIO(0x09,0x01);
 					this._usb2any.WriteGPIO(0x09,0x02);
-                    btn6_Default.PerformClick();
+                    btn6_Default_Click(btn6_Default, EventArgs.Empty);
 					return;
 				}
 			}
@@ -704,7 +704,7 @@ namespace BELLERIA
         {
             if (checkBox1.Checked)
             {
-                this.Init_LM3633();
+                this.Init_LM3533();
                 // Acts as a one-shot button: the box is unchecked right away, which raises this
                 // handler again and falls through.
                 checkBox1.Checked = false;

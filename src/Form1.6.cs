@@ -533,6 +533,18 @@ namespace BELLERIA
 
 		private void btnWriteAll_Click(object sender, EventArgs e)
 		{
+			// Registers 0x10 to 0x27, then 0x40 to 0x45, each with its last value.
+			int[] data = { reg10data, reg11data, reg12data, reg13data, reg14data, reg15data, reg16data, reg17data, reg18data, reg19data, reg1Adata, reg1Bdata, reg1Cdata, reg1Ddata, reg1Edata, reg1Fdata,
+				reg20data, reg21data, reg22data, reg23data, reg24data, reg25data, reg26data, reg27data, reg40data, reg41data, reg42data, reg43data, reg44data, reg45data };
+			for (int i = 0; i < data.Length; i++)
+			{
+				int register = (i < 24) ? 0x10 + i : 0x40 + i - 24;
+				if (_usb2any.WriteOneByte(System.Convert.ToUInt16(nudLM3533SA.Value), System.Convert.ToByte(register), System.Convert.ToByte(data[i]))) {
+					Console.WriteLine("Write " + nudOffset.Value + " with  " + nudData.Value);
+				} else {
+					Console.WriteLine("Failed Write !");
+				}
+			}
 		}
 		#endregion
 		

@@ -72,9 +72,8 @@ namespace BELLERIA
         }
         private void ck6_LVISF_CheckedChanged(object sender, EventArgs e)
         {
-            // LV string select: bits 0 to 5 come from LV1 to LV6. The 0x1F mask is applied after
-            // the sum, so LV6 at 32 does not reach the written byte.
-            double data = Convert.ToByte(ck6_ISFL6.Checked) * 32 + Convert.ToByte(ck6_ISFL5.Checked) * 16 + Convert.ToByte(ck6_ISFL4.Checked) * 8 + Convert.ToByte(ck6_ISFL3.Checked) * 4 + Convert.ToByte(ck6_ISFL2.Checked) * 2 + Convert.ToByte(ck6_ISFL1.Checked) & 0x1F;
+            // LV string select: bits 0 to 5 come from LV1 to LV6.
+            double data = Convert.ToByte(ck6_ISFL6.Checked) * 32 + Convert.ToByte(ck6_ISFL5.Checked) * 16 + Convert.ToByte(ck6_ISFL4.Checked) * 8 + Convert.ToByte(ck6_ISFL3.Checked) * 4 + Convert.ToByte(ck6_ISFL2.Checked) * 2 + Convert.ToByte(ck6_ISFL1.Checked) & 0x3F;
             write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x29, Convert.ToByte(data));
         }
         private void cb6_CP_SelectedIndexChanged(object sender, EventArgs e)

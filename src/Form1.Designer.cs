@@ -730,7 +730,10 @@ namespace BELLERIA
             // 
             // RampDemo
             // 
+            this.RampDemo.Controls.Add(this.RampDemo1);
+            this.RampDemo.Controls.Add(this.LM3533);
             this.RampDemo.Controls.Add(this.LM3633);
+            this.RampDemo.Controls.Add(this.I2C_File);
             this.RampDemo.Location = new System.Drawing.Point(24, 110);
             this.RampDemo.Name = "RampDemo";
             this.RampDemo.SelectedIndex = 0;
@@ -807,6 +810,8 @@ namespace BELLERIA
             this.tabControl1.Controls.Add(this.tabPage5);
             this.tabControl1.Controls.Add(this.tabPage6);
             this.tabControl1.Controls.Add(this.tabPage13);
+            this.tabControl1.Controls.Add(this.RampTest);
+            this.tabControl1.Controls.Add(this.tabPage1);
             this.tabControl1.Controls.Add(this.tabPage2);
             this.tabControl1.Controls.Add(this.tabPage3);
             this.tabControl1.Controls.Add(this.tabPage14);
