@@ -32,6 +32,7 @@ namespace USB2ANY
         public bool UseRepeatStart { get; set; }
         public bool LedOn { get; private set; }
         public bool IsOpen { get; private set; }
+        public I2C_PullUps PullUps { get; private set; }
 
         public bool Open()
         {
@@ -60,7 +61,10 @@ namespace USB2ANY
 
         public bool Set8bitI2CParam(I2C_Speed speed, I2C_PullUps pullUps)
         {
-            return Check("I2C setup " + speed + " pull-ups " + pullUps);
+            if (!Check("I2C setup " + speed + " pull-ups " + pullUps))
+                return false;
+            PullUps = pullUps;
+            return true;
         }
 
         public bool WriteOneByte(ushort address, byte register, byte data)

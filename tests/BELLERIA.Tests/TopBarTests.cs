@@ -29,10 +29,13 @@ namespace BELLERIA.Tests
         }
 
         [Fact]
-        public void Open_ShowsTheAdapterEnablesTheControlsResetsTheChipAndSetsHwen()
+        public void Open_SetsThePullUpsShowsTheAdapterEnablesTheControlsResetsTheChipAndSetsHwen()
         {
-            using (var driver = new FormDriver())
+            using (var driver = new FormDriver(open: false))
             {
+                driver.Check("ckbxPullup", true);
+                driver.Click("btnOpen");
+                Assert.Equal(USB2ANY.I2C_PullUps.On, driver.Adapter.PullUps);
                 Assert.Equal("Serial : " + driver.Adapter.SerialNumber + "    Firmware Version : " + driver.Adapter.Version, driver.Text("label1"));
                 Assert.False(driver.Control<Button>("btnOpen").Enabled);
                 Assert.True(driver.Control<Button>("btnClose").Enabled);
