@@ -10,13 +10,19 @@ namespace BELLERIA.Tests
     {
         private const ushort Chip = 0x36;
 
+        /// <summary>The 11-bit brightness code held in 0x41 (high 8 bits) and 0x40 (low 3 bits).</summary>
+        private static int BrightnessCode(FormDriver driver)
+        {
+            return driver.Register(Chip, 0x41) << 3 | driver.Register(Chip, 0x40);
+        }
+
         private static int[] TicksUntilStopped(FormDriver driver)
         {
             var codes = new System.Collections.Generic.List<int>();
             for (int tick = 0; tick < 100 && driver.Field<Timer>("ramp_test_timer").Enabled; tick++)
             {
                 driver.Tick("ramp_test_timer");
-                codes.Add(driver.Register(Chip, 0x41) << 3 | driver.Register(Chip, 0x40));
+                codes.Add(BrightnessCode(driver));
             }
             return codes.ToArray();
         }
@@ -45,7 +51,7 @@ namespace BELLERIA.Tests
                 for (int tick = 0; tick < 3; tick++)
                 {
                     driver.Tick("ramp_test_timer");
-                    Assert.Equal(tick % 2 == 0 ? 0x10 : 0x14, driver.Register(Chip, 0x41) << 3 | driver.Register(Chip, 0x40));
+                    Assert.Equal(tick % 2 == 0 ? 0x10 : 0x14, BrightnessCode(driver));
                 }
                 driver.Click("btnStop");
                 Assert.False(timer.Enabled);
