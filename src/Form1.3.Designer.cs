@@ -932,7 +932,7 @@ namespace BELLERIA
             this.label158.Name = "label158";
             this.label158.Size = new System.Drawing.Size(104, 34);
             this.label158.TabIndex = 440;
-            this.label158.Text = "Delay Time\r\n(Address 0x50)";
+            this.label158.Text = "Delay Time\r\n(Address 0xA0)";
             // 
             // nud6_Hdelay
             // 

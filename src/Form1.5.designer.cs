@@ -51,10 +51,10 @@ namespace BELLERIA
 		
 		private void ckPWMRamp_CheckedChanged(object sender, EventArgs e)
 		{
+			pwm_test_timer.Tick -= pwm_test_timer_Tick;
 			pwm_test_timer.Tick += pwm_test_timer_Tick;
 			pwm_test_timer.Interval = 500; // 500 ms
-			pwm_test_timer.Enabled = true;
-			pwm_test_timer.Start();
+			pwm_test_timer.Enabled = ckPWMRamp.Checked;
 		}
 		
 		public class I2C_Bytes

@@ -408,7 +408,7 @@ namespace BELLERIA
             txt6_Cfall.Text = data.ToString();
             txt6_Dfall.Text = data.ToString();
             txt6_Efall.Text = data.ToString();
-            write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x1C, Convert.ToByte(cb6_RdCDE.SelectedIndex));
+            write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x1C, Convert.ToByte((cb6_RuCDE.SelectedIndex * 16 + cb6_RdCDE.SelectedIndex) & 0xff));
         }
         private void cb6_RuCDE_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -416,7 +416,7 @@ namespace BELLERIA
             txt6_Crise.Text = data.ToString();
             txt6_Drise.Text = data.ToString();
             txt6_Erise.Text = data.ToString();
-            write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x1C, Convert.ToByte(cb6_RuCDE.SelectedIndex));
+            write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x1C, Convert.ToByte((cb6_RuCDE.SelectedIndex * 16 + cb6_RdCDE.SelectedIndex) & 0xff));
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace BELLERIA
             txt6_Ffall.Text = data.ToString();
             txt6_Gfall.Text = data.ToString();
             txt6_Hfall.Text = data.ToString();
-            write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x1D, Convert.ToByte(cb6_RdFGH.SelectedIndex));
+            write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x1D, Convert.ToByte((cb6_RuFGH.SelectedIndex * 16 + cb6_RdFGH.SelectedIndex) & 0xff));
         }
 
         private void cb6_RuFGH_SelectedIndexChanged(object sender, EventArgs e)
@@ -437,7 +437,7 @@ namespace BELLERIA
             txt6_Frise.Text = data.ToString();
             txt6_Grise.Text = data.ToString();
             txt6_Hrise.Text = data.ToString();
-            write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x1D, Convert.ToByte(cb6_RuFGH.SelectedIndex));
+            write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x1D, Convert.ToByte((cb6_RuFGH.SelectedIndex * 16 + cb6_RdFGH.SelectedIndex) & 0xff));
         }
         /// <summary>
         /// This control and nud6_Chibrt mirror each other. The loop stops because NumericUpDown

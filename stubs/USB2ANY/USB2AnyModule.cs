@@ -1,8 +1,9 @@
 // Stand-in for the USB2ANY adapter (a USB-to-I2C/GPIO/PWM interface board), its interface
 // library and the LED driver board behind it, which can't be had here. One simulated adapter:
-// an I2C bus of 256 byte registers for every 7-bit address, GPIO pins, PWM channels, the LED
-// and the last flicker frame, each keeping what was last set. With debug logging on, every
-// call prints one line to standard output. Set USB2ANY_NO_ADAPTER to have no adapter found.
+// an I2C bus of 256 byte registers for every 7-bit address, the LED and the last flicker
+// frame, each keeping what was last set. With debug logging on, every call (GPIO and PWM
+// among them) prints one line to standard output. Set USB2ANY_NO_ADAPTER to have no adapter
+// found.
 using System;
 using System.Collections.Generic;
 
@@ -22,17 +23,14 @@ namespace USB2ANY
     public class USB2AnyModule
     {
         private readonly Dictionary<ushort, byte[]> registers = new Dictionary<ushort, byte[]>();
-        private readonly Dictionary<int, int> gpioValues = new Dictionary<int, int>();
-        private readonly Dictionary<int, int[]> pwmChannels = new Dictionary<int, int[]>();
         private byte[] flickerFrame = new byte[0];
         private bool logging;
+        private bool isOpen;
+        private bool ledOn;
 
         public string SerialNumber { get; private set; }
         public string Version { get; private set; }
         public bool UseRepeatStart { get; set; }
-        public bool LedOn { get; private set; }
-        public bool IsOpen { get; private set; }
-        public I2C_PullUps PullUps { get; private set; }
 
         public bool Open()
         {
@@ -41,7 +39,7 @@ namespace USB2ANY
                 Log("open failed: no adapter found");
                 return false;
             }
-            IsOpen = true;
+            isOpen = true;
             SerialNumber = "STANDIN-0001";
             Version = "stand-in 1.0";
             Log("open serial " + SerialNumber + " firmware " + Version);
@@ -50,7 +48,7 @@ namespace USB2ANY
 
         public void Close()
         {
-            IsOpen = false;
+            isOpen = false;
             Log("close");
         }
 
@@ -61,10 +59,7 @@ namespace USB2ANY
 
         public bool Set8bitI2CParam(I2C_Speed speed, I2C_PullUps pullUps)
         {
-            if (!Check("I2C setup " + speed + " pull-ups " + pullUps))
-                return false;
-            PullUps = pullUps;
-            return true;
+            return Check("I2C setup " + speed + " pull-ups " + pullUps);
         }
 
         public bool WriteOneByte(ushort address, byte register, byte data)
@@ -93,46 +88,27 @@ namespace USB2ANY
 
         public bool WriteGPIO(int pin, int value)
         {
-            if (!Check("GPIO " + pin + " write " + value))
-                return false;
-            gpioValues[pin] = value;
-            return true;
-        }
-
-        public int GetGPIOValue(int pin)
-        {
-            int value;
-            return gpioValues.TryGetValue(pin, out value) ? value : 0;
+            return Check("GPIO " + pin + " write " + value);
         }
 
         public bool PWM_Control(int channel, int period, int mode, int counts)
         {
-            if (!Check("PWM ch " + channel + " period " + period + " mode " + mode + " counts " + counts))
-                return false;
-            pwmChannels[channel] = new int[] { period, mode, counts };
-            return true;
-        }
-
-        /// <summary>The last period, mode and counts set on a PWM channel, or null.</summary>
-        public int[] GetPWM(int channel)
-        {
-            int[] settings;
-            return pwmChannels.TryGetValue(channel, out settings) ? settings : null;
+            return Check("PWM ch " + channel + " period " + period + " mode " + mode + " counts " + counts);
         }
 
         public bool LedControl(bool on)
         {
             if (!Check("LED " + (on ? "on" : "off")))
                 return false;
-            LedOn = on;
+            ledOn = on;
             return true;
         }
 
         public bool Toogle()
         {
-            if (!Check("LED toggle to " + (LedOn ? "off" : "on")))
+            if (!Check("LED toggle to " + (ledOn ? "off" : "on")))
                 return false;
-            LedOn = !LedOn;
+            ledOn = !ledOn;
             return true;
         }
 
@@ -170,7 +146,7 @@ namespace USB2ANY
         // Logs the call, or its failure while the adapter is not open; false when not open.
         private bool Check(string call, bool logSuccess = true)
         {
-            if (!IsOpen)
+            if (!isOpen)
             {
                 Log(call + " failed: not open");
                 return false;

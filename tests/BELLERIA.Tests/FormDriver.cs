@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using USB2ANY;
@@ -8,16 +9,20 @@ namespace BELLERIA.Tests
 {
     /// <summary>
     /// Shows Form1 as Program.Main does, connects it to the adapter stand-in with the Open
-    /// button, and drives it through its controls' own events.
+    /// button, and drives it through its controls' own events. The adapter's "USB2ANY: ..."
+    /// lines are taken from standard output.
     /// </summary>
     public sealed class FormDriver : IDisposable
     {
         private const BindingFlags Member = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         public readonly Form1 Form = new Form1();
+        private readonly TextWriter console = Console.Out;
+        private readonly StringWriter output = new StringWriter();
 
         public FormDriver(bool open = true)
         {
+            Console.SetOut(output);
             Form.Show();
             Application.DoEvents();
             if (open)
@@ -79,6 +84,14 @@ namespace BELLERIA.Tests
             return data;
         }
 
+        /// <summary>The last call of the adapter that starts with the given text, as it logged it, or null.</summary>
+        public string Last(string call)
+        {
+            string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            string line = Array.FindLast(lines, l => l.StartsWith("USB2ANY: " + call));
+            return line == null ? null : line.Substring("USB2ANY: ".Length);
+        }
+
         /// <summary>Makes a change through a control, then checks the register that it wrote.</summary>
         public void Expect(ushort address, Action change, byte register, byte value)
         {
@@ -100,6 +113,7 @@ namespace BELLERIA.Tests
                     ((Timer)field.GetValue(Form)).Stop();
             }
             Form.Dispose();
+            Console.SetOut(console);
         }
 
         private static void Raise(object target, string method)

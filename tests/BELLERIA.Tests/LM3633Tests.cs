@@ -117,13 +117,13 @@ namespace BELLERIA.Tests
                     Assert.Equal(200, driver.Control<NumericUpDown>("nud6_" + bank + "hibrt").Value);
                     driver.Expect(Chip, () => driver.Check("ck6_PGen" + bank, true), 0x2C, (byte)((8 << i) - 4));
                 }
-                driver.Expect(Chip, () => driver.Select("cb6_RuCDE", 2), 0x1C, 2);
+                driver.Expect(Chip, () => driver.Select("cb6_RuCDE", 2), 0x1C, 0x20);
                 Assert.Equal("524 ms", driver.Text("txt6_Erise"));
-                driver.Expect(Chip, () => driver.Select("cb6_RdCDE", 3), 0x1C, 3);
+                driver.Expect(Chip, () => driver.Select("cb6_RdCDE", 3), 0x1C, 0x23);
                 Assert.Equal("1.049 s", driver.Text("txt6_Cfall"));
-                driver.Expect(Chip, () => driver.Select("cb6_RuFGH", 1), 0x1D, 1);
+                driver.Expect(Chip, () => driver.Select("cb6_RuFGH", 1), 0x1D, 0x10);
                 Assert.Equal("262 ms", driver.Text("txt6_Hrise"));
-                driver.Expect(Chip, () => driver.Select("cb6_RdFGH", 2), 0x1D, 2);
+                driver.Expect(Chip, () => driver.Select("cb6_RdFGH", 2), 0x1D, 0x12);
                 Assert.Equal("524 ms", driver.Text("txt6_Ffall"));
             }
         }

@@ -25,11 +25,11 @@ namespace BELLERIA.Tests
             using (var driver = new FormDriver())
             {
                 driver.Check("ckbxLEDOn", true);
-                Assert.True(driver.Adapter.LedOn);
+                Assert.Equal("LED on", driver.Last("LED"));
                 driver.Click("btnToggleLED");
-                Assert.False(driver.Adapter.LedOn);
+                Assert.Equal("LED toggle to off", driver.Last("LED"));
                 driver.Click("btnToggleLED");
-                Assert.True(driver.Adapter.LedOn);
+                Assert.Equal("LED toggle to on", driver.Last("LED"));
             }
         }
 

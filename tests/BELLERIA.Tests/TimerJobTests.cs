@@ -115,7 +115,7 @@ namespace BELLERIA.Tests
         }
 
         [Fact]
-        public void PwmRamp_SweepsTheCountOnChannel3()
+        public void PwmRamp_SweepsTheCountOnChannel3WhileChecked()
         {
             using (var driver = new FormDriver())
             {
@@ -123,9 +123,15 @@ namespace BELLERIA.Tests
                 Assert.True(driver.Field<Timer>("pwm_test_timer").Enabled);
 
                 driver.Tick("pwm_test_timer");
-                Assert.Equal(new[] { 300, 6, 1 }, driver.Adapter.GetPWM(3));
+                Assert.Equal("PWM ch 3 period 300 mode 6 counts 1", driver.Last("PWM ch 3"));
                 driver.Tick("pwm_test_timer");
-                Assert.Equal(new[] { 300, 6, 2 }, driver.Adapter.GetPWM(3));
+                Assert.Equal("PWM ch 3 period 300 mode 6 counts 2", driver.Last("PWM ch 3"));
+
+                driver.Check("ckPWMRamp", false);
+                Assert.False(driver.Field<Timer>("pwm_test_timer").Enabled);
+                driver.Check("ckPWMRamp", true);
+                driver.Tick("pwm_test_timer");
+                Assert.Equal("PWM ch 3 period 300 mode 6 counts 3", driver.Last("PWM ch 3"));
             }
         }
 

@@ -35,13 +35,13 @@ namespace BELLERIA.Tests
             {
                 driver.Check("ckbxPullup", true);
                 driver.Click("btnOpen");
-                Assert.Equal(USB2ANY.I2C_PullUps.On, driver.Adapter.PullUps);
+                Assert.Equal("I2C setup _400kHz pull-ups On", driver.Last("I2C setup"));
                 Assert.Equal("Serial : " + driver.Adapter.SerialNumber + "    Firmware Version : " + driver.Adapter.Version, driver.Text("label1"));
                 Assert.False(driver.Control<Button>("btnOpen").Enabled);
                 Assert.True(driver.Control<Button>("btnClose").Enabled);
                 Assert.True(driver.Control<GroupBox>("grpI2C").Enabled);
                 Assert.Equal(1, driver.Register(LM3633, 0x01));
-                Assert.Equal(2, driver.Adapter.GetGPIOValue(9));
+                Assert.Equal("GPIO 9 write 2", driver.Last("GPIO 9 write"));
             }
         }
 
@@ -80,7 +80,7 @@ namespace BELLERIA.Tests
                 Assert.Equal(50, driver.Control<NumericUpDown>("nudu2aPWMDutyCycle").Value);
                 Assert.Equal(0, driver.Control<ComboBox>("cbu2aPWMPolarity").SelectedIndex);
                 Assert.False(driver.Control<CheckBox>("cku2aPWMen").Checked);
-                Assert.False(driver.Adapter.IsOpen);
+                Assert.Equal("close", driver.Last("close"));
                 Assert.True(driver.Control<Button>("btnOpen").Enabled);
             }
         }
@@ -91,9 +91,9 @@ namespace BELLERIA.Tests
             using (var driver = new FormDriver())
             {
                 driver.Check("ck_hwen", false);
-                Assert.Equal(1, driver.Adapter.GetGPIOValue(9));
+                Assert.Equal("GPIO 9 write 1", driver.Last("GPIO 9 write"));
                 driver.Check("ck_hwen", true);
-                Assert.Equal(2, driver.Adapter.GetGPIOValue(9));
+                Assert.Equal("GPIO 9 write 2", driver.Last("GPIO 9 write"));
             }
         }
 
@@ -117,16 +117,16 @@ namespace BELLERIA.Tests
                 // 20 kHz is a period of 600 counts of 41.667 ns per half cycle; 25 % duty leaves 450.
                 driver.Set("nudu2aPWMFrequency", 20000);
                 driver.Set("nudu2aPWMDutyCycle", 25);
-                Assert.Equal(new[] { 600, 1, 450 }, driver.Adapter.GetPWM(3));
+                Assert.Equal("PWM ch 3 period 600 mode 1 counts 450", driver.Last("PWM ch 3"));
 
                 driver.Check("cku2aPWMen", true);
-                Assert.Equal(new[] { 600, 2, 450 }, driver.Adapter.GetPWM(3));
+                Assert.Equal("PWM ch 3 period 600 mode 2 counts 450", driver.Last("PWM ch 3"));
 
                 driver.Select("cbu2aPWMPolarity", 1);
-                Assert.Equal(new[] { 600, 6, 450 }, driver.Adapter.GetPWM(3));
+                Assert.Equal("PWM ch 3 period 600 mode 6 counts 450", driver.Last("PWM ch 3"));
 
                 driver.Check("cku2aPWMen", false);
-                Assert.Equal(new[] { 600, 5, 450 }, driver.Adapter.GetPWM(3));
+                Assert.Equal("PWM ch 3 period 600 mode 5 counts 450", driver.Last("PWM ch 3"));
             }
         }
     }
