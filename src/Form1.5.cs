@@ -598,8 +598,8 @@ namespace BELLERIA
             // put the larger value first.
             if (nudMinBrt.Value > nudMaxBrt.Value)
             {
-                // dBc is the brightness span. If min equals max it is 0, and the division below
-                // then gives infinity.
+                // dBc is the brightness span. When min equals max it counts as one code, so the
+                // division below stays finite.
                 dBc = (Convert.ToUInt16(nudMinBrt.Value - nudMaxBrt.Value));
                 writeData[3] = Convert.ToByte(0);
                 writeData[4] = Convert.ToByte(nudMinBrt.Value);
@@ -607,7 +607,7 @@ namespace BELLERIA
             }
             else
             {
-                dBc = (Convert.ToUInt16(nudMaxBrt.Value - nudMinBrt.Value));
+                dBc = (Convert.ToUInt16(Math.Max(nudMaxBrt.Value - nudMinBrt.Value, 1)));
                 writeData[3] = Convert.ToByte(1);
                 writeData[4] = Convert.ToByte(nudMaxBrt.Value);
                 writeData[5] = Convert.ToByte(nudMinBrt.Value);
@@ -631,9 +631,9 @@ namespace BELLERIA
             // Converts seconds to counts of 0.5 µs. Example: 0.00049/0.0000005 ≈ 980. Values over
             // 65535 throw.
             UInt16 step = Convert.ToUInt16(dt_bs / 0.0000005);
-            // Example: 980 * 10 * 0.944 ≈ 9255. For step above about 6939 the result passes 65535
-            // and the conversion throws.
-            UInt16 stepdn = Convert.ToUInt16((step * 10) * R0);
+            // Example: 980 * 10 * 0.944 ≈ 9255. For step above about 6939 the result is held at
+            // 65535, the most that bytes 8–9 carry.
+            UInt16 stepdn = Convert.ToUInt16(Math.Min((step * 10) * R0, UInt16.MaxValue));
 
             SA_Byte = BitConverter.GetBytes(Convert.ToUInt16(nudAddr.Value));
             

@@ -639,14 +639,14 @@ namespace BELLERIA
                         {
                             dgvData.Rows[lineindex].Cells["Addr"].Value = lineRow[0];
                             dgvData.Rows[lineindex].Cells["Data"].Value = writedata.ToString("X");
-                            wstatus = "Successful";
+                            if (wstatus != "Unuccessful") wstatus = "Successful";
                         }
                         else
                         {
                             dgvData.Rows[lineindex].Cells["Addr"].Value = lineRow[0];
                             dgvData.Rows[lineindex].Cells["Data"].Value = "00";
-                            // wstatus is overwritten on every line, so the final message shows
-                            // only the result of the last line.
+                            // Once a line has failed, wstatus stays failed, so the final message
+                            // shows it whatever the later lines do.
                             wstatus = "Unuccessful";
                         }
 

@@ -94,6 +94,30 @@ namespace BELLERIA.Tests
         }
 
         [Fact]
+        public void StartRamp_OverANarrowSpan_StillSendsTheFrame()
+        {
+            using (var driver = new FormDriver())
+            {
+                // Minimum equal to maximum: the span counts as one code, so R grows to 40 and the
+                // step is 1563, scaled for the ramp down to 14760.
+                driver.Select("comboBox_RampTimeSelect", 0);
+                driver.Set("nudMinBrt", 100);
+                driver.Set("nudMaxBrt", 100);
+                driver.Check("ckSmoothing", false);
+                driver.Click("btnStartRamp");
+                Assert.Equal(new byte[] { 0, (byte)Board, 0, 1, 100, 100, 1, 0, 0xA8, 0x39, 0, 0, 0, 0 }, LastFrame(driver));
+
+                // 96 s over one code: R stops at 129 with a step of 23256, whose ramp-down scaling
+                // would pass 16 bits; smoothing does not send it.
+                driver.Select("comboBox_RampTimeSelect", 6);
+                driver.Set("nudMaxBrt", 101);
+                driver.Check("ckSmoothing", true);
+                driver.Click("btnStartRamp");
+                Assert.Equal(new byte[] { 0, (byte)Board, 0, 1, 101, 100, 129, 1, 0xD8, 0x5A, 0, 0, 0, 0 }, LastFrame(driver));
+            }
+        }
+
+        [Fact]
         public void InitLM3533_WritesTheStartUpValuesAtTheI2CAccessAddress()
         {
             using (var driver = new FormDriver())
