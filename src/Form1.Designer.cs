@@ -1076,7 +1076,7 @@ namespace BELLERIA
             this.ck6_CBEA.TabIndex = 468;
             this.ck6_CBEA.Text = "A";
             this.ck6_CBEA.UseVisualStyleBackColor = true;
-            this.ck6_CBEA.CheckedChanged += new System.EventHandler(this.nud6_CbankEnable_ValueChanged);
+            this.ck6_CBEA.CheckedChanged += new System.EventHandler(this.ck6_CBE_CheckedChanged);
             // 
             // label91
             // 

@@ -34,7 +34,7 @@ namespace BELLERIA
 				this.ck6_CBEB.TabIndex = 467;
 				this.ck6_CBEB.Text = "B";
 				this.ck6_CBEB.UseVisualStyleBackColor = true;
-				this.ck6_CBEB.CheckedChanged += new System.EventHandler(this.nud6_CbankEnable_ValueChanged);
+				this.ck6_CBEB.CheckedChanged += new System.EventHandler(this.ck6_CBE_CheckedChanged);
 				// 
 				// label89
 				// 

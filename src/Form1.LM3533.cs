@@ -242,7 +242,7 @@ namespace BELLERIA
 		}
 		
 		
-		private void ckHL2a_CheckedChanged(object sender, EventArgs e)
+		private void ckL2a_CheckedChanged(object sender, EventArgs e)
 		{
 			reg25data = System.Convert.ToByte(ckL5a.Checked) * 64 +
 			System.Convert.ToByte(ckL4a.Checked) * 32 +

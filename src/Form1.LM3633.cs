@@ -205,14 +205,14 @@ namespace BELLERIA
             write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0xB4, Convert.ToByte(regdata));
         }
 
-        private void nud6_CbankEnable_ValueChanged(object sender, EventArgs e)
+        private void ck6_CBE_CheckedChanged(object sender, EventArgs e)
         {
             // One bit per bank, A at bit 0 through H at bit 7, so every combination fits in one
             // byte.
             double data = Convert.ToByte(ck6_CBEH.Checked) * 128 + Convert.ToByte(ck6_CBEG.Checked) * 64 + Convert.ToByte(ck6_CBEF.Checked) * 32 + Convert.ToByte(ck6_CBEE.Checked) * 16 + Convert.ToByte(ck6_CBED.Checked) * 8 + Convert.ToByte(ck6_CBEC.Checked) * 4 + Convert.ToByte(ck6_CBEB.Checked) * 2 + Convert.ToByte(ck6_CBEA.Checked) & 0xFF;
             write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x2B, Convert.ToByte(data));
         }
-        private void nud6_PGenEnable_ValueChanged(object sender, EventArgs e)
+        private void ck6_PGen_CheckedChanged(object sender, EventArgs e)
         {
             // Only banks C to H contribute, at bits 2 to 7, so bits 0 and 1 are always written as
             // 0.

@@ -157,7 +157,7 @@ namespace BELLERIA
             this.ck6_CBEC.TabIndex = 407;
             this.ck6_CBEC.Text = "C";
             this.ck6_CBEC.UseVisualStyleBackColor = true;
-            this.ck6_CBEC.CheckedChanged += new System.EventHandler(this.nud6_CbankEnable_ValueChanged);
+            this.ck6_CBEC.CheckedChanged += new System.EventHandler(this.ck6_CBE_CheckedChanged);
             //
             // ck6_ISFL6
             //
@@ -202,7 +202,7 @@ namespace BELLERIA
             this.ck6_CBED.TabIndex = 406;
             this.ck6_CBED.Text = "D";
             this.ck6_CBED.UseVisualStyleBackColor = true;
-            this.ck6_CBED.CheckedChanged += new System.EventHandler(this.nud6_CbankEnable_ValueChanged);
+            this.ck6_CBED.CheckedChanged += new System.EventHandler(this.ck6_CBE_CheckedChanged);
             //
             // ck6_ISFL2
             //
@@ -245,7 +245,7 @@ namespace BELLERIA
             this.ck6_CBEE.TabIndex = 405;
             this.ck6_CBEE.Text = "E";
             this.ck6_CBEE.UseVisualStyleBackColor = true;
-            this.ck6_CBEE.CheckedChanged += new System.EventHandler(this.nud6_CbankEnable_ValueChanged);
+            this.ck6_CBEE.CheckedChanged += new System.EventHandler(this.ck6_CBE_CheckedChanged);
             //
             // ck6_ISFL4
             //
@@ -288,7 +288,7 @@ namespace BELLERIA
             this.ck6_CBEF.TabIndex = 404;
             this.ck6_CBEF.Text = "F";
             this.ck6_CBEF.UseVisualStyleBackColor = true;
-            this.ck6_CBEF.CheckedChanged += new System.EventHandler(this.nud6_CbankEnable_ValueChanged);
+            this.ck6_CBEF.CheckedChanged += new System.EventHandler(this.ck6_CBE_CheckedChanged);
             //
             // ck6_CBEG
             //
@@ -299,7 +299,7 @@ namespace BELLERIA
             this.ck6_CBEG.TabIndex = 403;
             this.ck6_CBEG.Text = "G";
             this.ck6_CBEG.UseVisualStyleBackColor = true;
-            this.ck6_CBEG.CheckedChanged += new System.EventHandler(this.nud6_CbankEnable_ValueChanged);
+            this.ck6_CBEG.CheckedChanged += new System.EventHandler(this.ck6_CBE_CheckedChanged);
             //
             // nud6_Ehibrt
             //
@@ -322,7 +322,7 @@ namespace BELLERIA
             this.ck6_CBEH.TabIndex = 402;
             this.ck6_CBEH.Text = "H";
             this.ck6_CBEH.UseVisualStyleBackColor = true;
-            this.ck6_CBEH.CheckedChanged += new System.EventHandler(this.nud6_CbankEnable_ValueChanged);
+            this.ck6_CBEH.CheckedChanged += new System.EventHandler(this.ck6_CBE_CheckedChanged);
             //
             // label36
             //

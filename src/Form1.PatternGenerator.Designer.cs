@@ -968,7 +968,7 @@ namespace BELLERIA
             this.ck6_PGenC.TabIndex = 453;
             this.ck6_PGenC.Text = "C";
             this.ck6_PGenC.UseVisualStyleBackColor = true;
-            this.ck6_PGenC.CheckedChanged += new System.EventHandler(this.nud6_PGenEnable_ValueChanged);
+            this.ck6_PGenC.CheckedChanged += new System.EventHandler(this.ck6_PGen_CheckedChanged);
             // 
             // ck6_PGenD
             // 
@@ -979,7 +979,7 @@ namespace BELLERIA
             this.ck6_PGenD.TabIndex = 452;
             this.ck6_PGenD.Text = "D";
             this.ck6_PGenD.UseVisualStyleBackColor = true;
-            this.ck6_PGenD.CheckedChanged += new System.EventHandler(this.nud6_PGenEnable_ValueChanged);
+            this.ck6_PGenD.CheckedChanged += new System.EventHandler(this.ck6_PGen_CheckedChanged);
             // 
             // ck6_PGenE
             // 
@@ -990,7 +990,7 @@ namespace BELLERIA
             this.ck6_PGenE.TabIndex = 451;
             this.ck6_PGenE.Text = "E";
             this.ck6_PGenE.UseVisualStyleBackColor = true;
-            this.ck6_PGenE.CheckedChanged += new System.EventHandler(this.nud6_PGenEnable_ValueChanged);
+            this.ck6_PGenE.CheckedChanged += new System.EventHandler(this.ck6_PGen_CheckedChanged);
             // 
             // ck6_PGenF
             // 
@@ -1001,7 +1001,7 @@ namespace BELLERIA
             this.ck6_PGenF.TabIndex = 450;
             this.ck6_PGenF.Text = "F";
             this.ck6_PGenF.UseVisualStyleBackColor = true;
-            this.ck6_PGenF.CheckedChanged += new System.EventHandler(this.nud6_PGenEnable_ValueChanged);
+            this.ck6_PGenF.CheckedChanged += new System.EventHandler(this.ck6_PGen_CheckedChanged);
             // 
             // ck6_PGenH
             // 
@@ -1012,7 +1012,7 @@ namespace BELLERIA
             this.ck6_PGenH.TabIndex = 448;
             this.ck6_PGenH.Text = "H";
             this.ck6_PGenH.UseVisualStyleBackColor = true;
-            this.ck6_PGenH.CheckedChanged += new System.EventHandler(this.nud6_PGenEnable_ValueChanged);
+            this.ck6_PGenH.CheckedChanged += new System.EventHandler(this.ck6_PGen_CheckedChanged);
             // 
             // ck6_PGenG
             // 
@@ -1023,7 +1023,7 @@ namespace BELLERIA
             this.ck6_PGenG.TabIndex = 449;
             this.ck6_PGenG.Text = "G";
             this.ck6_PGenG.UseVisualStyleBackColor = true;
-            this.ck6_PGenG.CheckedChanged += new System.EventHandler(this.nud6_PGenEnable_ValueChanged);
+            this.ck6_PGenG.CheckedChanged += new System.EventHandler(this.ck6_PGen_CheckedChanged);
             // 
             // tabPage13
             // 

@@ -335,7 +335,7 @@ namespace BELLERIA {
    this.comboBox_RampTimeSelect.Size = new System.Drawing.Size(132, 24);
    this.comboBox_RampTimeSelect.TabIndex = 240;
    this.comboBox_RampTimeSelect.ValueMember = "RegAddress";
-   this.comboBox_RampTimeSelect.SelectedIndexChanged += new System.EventHandler(this.comboBox_RegisterSelect_SelectedIndexChanged);
+   this.comboBox_RampTimeSelect.SelectedIndexChanged += new System.EventHandler(this.comboBox_RampTimeSelect_SelectedIndexChanged);
    // 
    // lbl_RampTime1
    // 

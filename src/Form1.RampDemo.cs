@@ -18,7 +18,7 @@ namespace BELLERIA
 		private System.Windows.Forms.Timer pwm_test_timer = new System.Windows.Forms.Timer();
         private List<I2C_Bytes> ReadBytes = new List<I2C_Bytes>();
         private List<Rtime_Definition> Ramp_Regs = new List<Rtime_Definition>();
-        private List<Rtime_Definition> generic1 = null;
+        private List<Rtime_Definition> rampTimeDefs = null;
         private string myNewLine = Environment.NewLine;
         private USB2AnyModule _usb2any = new USB2AnyModule();
 
@@ -506,15 +506,15 @@ namespace BELLERIA
 		// ### DV Define Tab Event Code
 		// #########################################
 
-        private void comboBox_RegisterSelect_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox_RampTimeSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBox_RampTimeSelect.SelectedIndex != -1)
             {
-                // generic1 and the combo items are filled in the same order in
+                // rampTimeDefs and the combo items are filled in the same order in
                 // Initialize_RampDefs, so the selected index picks the matching definition.
-                Rtime_Definition currentRegion = (Rtime_Definition)generic1[comboBox_RampTimeSelect.SelectedIndex];
-                lbl_RampTime1.Text = currentRegion.RampTimeValue1;
-                lbl_RampTime2.Text = currentRegion.RampTimeValue2;
+                Rtime_Definition currentRampTime = (Rtime_Definition)rampTimeDefs[comboBox_RampTimeSelect.SelectedIndex];
+                lbl_RampTime1.Text = currentRampTime.RampTimeValue1;
+                lbl_RampTime2.Text = currentRampTime.RampTimeValue2;
             }
             else
             {
@@ -537,7 +537,7 @@ namespace BELLERIA
 
         public void Initialize_RampDefs()
         {
-            // The combo list and generic1 share this list instance, so any change here shows up in
+            // The combo list and rampTimeDefs share this list instance, so any change here shows up in
             // both.
             Ramp_Regs.Add(new Rtime_Definition("2", "1", "2 sec"));
             Ramp_Regs.Add(new Rtime_Definition("4", "2", "4 sec"));
@@ -547,10 +547,10 @@ namespace BELLERIA
             Ramp_Regs.Add(new Rtime_Definition("64", "8", "64 sec"));
             Ramp_Regs.Add(new Rtime_Definition("96", "12", "96 sec"));
 
-            generic1 = Ramp_Regs;
+            rampTimeDefs = Ramp_Regs;
             comboBox_RampTimeSelect.Items.Clear();
 
-            foreach (Rtime_Definition o in generic1)
+            foreach (Rtime_Definition o in rampTimeDefs)
                 comboBox_RampTimeSelect.Items.Add(o.RampTimeText);
 
             // Setting the index raises SelectedIndexChanged, which fills the ramp time labels with
@@ -709,22 +709,6 @@ namespace BELLERIA
                 // handler again and falls through.
                 checkBox1.Checked = false;
             }
-        }
-
-        private void comboBox_RampTimeSelect_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (comboBox_RampTimeSelect.SelectedIndex != -1)
-            {
-                Rtime_Definition currentRegion = (Rtime_Definition)generic1[comboBox_RampTimeSelect.SelectedIndex];
-                lbl_RampTime1.Text = currentRegion.RampTimeValue1;
-                lbl_RampTime2.Text = currentRegion.RampTimeValue2;
-            }
-            else
-            {
-                lbl_RampTime1.Text = "99";
-                lbl_RampTime2.Text = "999";
-            }
-
         }
         private void reg10ValueChanged(object sender, EventArgs e)
         {
