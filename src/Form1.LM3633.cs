@@ -266,43 +266,37 @@ namespace BELLERIA
 
         private void nud6_Clow_ValueChanged(object sender, EventArgs e)
         {
-            double data = 0;
-            data = Pgen_Low_Value(Convert.ToByte(nud6_Clow.Value));
+            double data = Pgen_Low_Value(Convert.ToByte(nud6_Clow.Value));
             txt6_Clow.Text = Convert.ToString(data) + " msec";
             write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x51, Convert.ToByte(nud6_Clow.Value));
         }
         private void nud6_Dlow_ValueChanged(object sender, EventArgs e)
         {
-            double data = 0;
-            data = Pgen_Low_Value(Convert.ToByte(nud6_Dlow.Value));
+            double data = Pgen_Low_Value(Convert.ToByte(nud6_Dlow.Value));
             txt6_Dlow.Text = Convert.ToString(data) + " msec";
             write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x61, Convert.ToByte(nud6_Dlow.Value));
         }
         private void nud6_Elow_ValueChanged(object sender, EventArgs e)
         {
-            double data = 0;
-            data = Pgen_Low_Value(Convert.ToByte(nud6_Elow.Value));
+            double data = Pgen_Low_Value(Convert.ToByte(nud6_Elow.Value));
             txt6_Elow.Text = Convert.ToString(data) + " msec";
             write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x71, Convert.ToByte(nud6_Elow.Value));
         }
         private void nud6_Flow_ValueChanged(object sender, EventArgs e)
         {
-            double data = 0;
-            data = Pgen_Low_Value(Convert.ToByte(nud6_Flow.Value));
+            double data = Pgen_Low_Value(Convert.ToByte(nud6_Flow.Value));
             txt6_Flow.Text = Convert.ToString(data) + " msec";
             write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x81, Convert.ToByte(nud6_Flow.Value));
         }
         private void nud6_Glow_ValueChanged(object sender, EventArgs e)
         {
-            double data = 0;
-            data = Pgen_Low_Value(Convert.ToByte(nud6_Glow.Value));
+            double data = Pgen_Low_Value(Convert.ToByte(nud6_Glow.Value));
             txt6_Glow.Text = Convert.ToString(data) + " msec";
             write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0x91, Convert.ToByte(nud6_Glow.Value));
         }
         private void nud6_Hlow_ValueChanged(object sender, EventArgs e)
         {
-            double data = 0;
-            data = Pgen_Low_Value(Convert.ToByte(nud6_Hlow.Value));
+            double data = Pgen_Low_Value(Convert.ToByte(nud6_Hlow.Value));
             txt6_Hlow.Text = Convert.ToString(data) + " msec";
             write1byte(Convert.ToUInt16(nudLM3633SA.Value), 0xA1, Convert.ToByte(nud6_Hlow.Value));
         }

@@ -78,33 +78,33 @@ namespace BELLERIA
 		{
 			//read the current register values
 			read1byte((ushort)nudLM3633SA.Value, 0xF0);
-			nudF0.Value = (decimal)(I2Creaddata & 0xFF);
+			nudF0.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xF1);
-			nudF1.Value = (decimal)(I2Creaddata & 0xFF);
+			nudF1.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xF2);
-			nudF2.Value = (decimal)(I2Creaddata & 0xFF);
+			nudF2.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xF3);
-			nudF3.Value = (decimal)(I2Creaddata & 0xFF);
+			nudF3.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xF4);
-			nudF4.Value = (decimal)(I2Creaddata & 0xFF);
+			nudF4.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xF5);
-			nudF5.Value = (decimal)(I2Creaddata & 0xFF);
+			nudF5.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xF6);
-			nudF6.Value = (decimal)(I2Creaddata & 0xFF);
+			nudF6.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xF7);
-			nudF7.Value = (decimal)(I2Creaddata & 0xFF);
+			nudF7.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xF8);
-			nudF8.Value = (decimal)(I2Creaddata & 0xFF);
+			nudF8.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xF9);
-			nudF9.Value = (decimal)(I2Creaddata & 0xFF);
+			nudF9.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xFA);
-			nudFA.Value = (decimal)(I2Creaddata & 0xFF);
+			nudFA.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xFB);
-			nudFB.Value = (decimal)(I2Creaddata & 0xFF);
+			nudFB.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xFC);
-			nudFC.Value = (decimal)(I2Creaddata & 0xFF);
+			nudFC.Value = I2Creaddata & 0xFF;
 			read1byte((ushort)nudLM3633SA.Value, 0xFD);
-			nudFD.Value = (decimal)(I2Creaddata & 0xFF);
+			nudFD.Value = I2Creaddata & 0xFF;
 		}
 		
 		private void button2_Click(object sender, EventArgs e)
@@ -282,7 +282,7 @@ namespace BELLERIA
         private void btnRampUp_Click(object sender, EventArgs e)
         {
             rampType = 0;//Default is 0
-            ramp_test_timer.Interval = (int)Convert.ToInt16(txtWaitTime.Text);
+            ramp_test_timer.Interval = Convert.ToInt16(txtWaitTime.Text);
             stopcode = Convert.ToInt16(nudHighCode.Value);
             startcode = Convert.ToInt16(nudLowCode.Value);
             wait_time = Convert.ToInt16(txtWaitTime.Text);
@@ -312,7 +312,7 @@ namespace BELLERIA
         private void btnRampDown_Click(object sender, EventArgs e)
         {
             rampType = 1;
-            ramp_test_timer.Interval = (int)Convert.ToInt16(txtWaitTime.Text);
+            ramp_test_timer.Interval = Convert.ToInt16(txtWaitTime.Text);
             startcode = Convert.ToInt16(nudHighCode.Value);
             stopcode = Convert.ToInt16(nudLowCode.Value);
             wait_time = Convert.ToInt16(txtWaitTime.Text);
@@ -342,7 +342,7 @@ namespace BELLERIA
         private void btnCodeStep_Click(object sender, EventArgs e)
         {
             rampType = 2;
-            ramp_test_timer.Interval = (int)Convert.ToInt16(txtWaitTime.Text);
+            ramp_test_timer.Interval = Convert.ToInt16(txtWaitTime.Text);
             startcode = Convert.ToInt16(nudHighCode.Value);
             stopcode = Convert.ToInt16(nudLowCode.Value);
             wait_time = Convert.ToInt16(txtWaitTime.Text);

@@ -375,19 +375,11 @@ namespace BELLERIA
 		{
 			// Only when both the open and the 400 kHz I2C setup succeed are the timers hooked up
 			// and controls enabled; any failure falls through to the error label below.
-			bool flag = this._usb2any.Open();
-			if (flag)
+			if (this._usb2any.Open())
 			{
-				bool flag2 = this._usb2any.Set8bitI2CParam(I2C_Speed._400kHz, (I2C_PullUps)(this.ckbxPullup.Checked ? 1 : 0));
-				if (flag2)
+				if (this._usb2any.Set8bitI2CParam(I2C_Speed._400kHz, (I2C_PullUps)(this.ckbxPullup.Checked ? 1 : 0)))
 				{
-					this.label1.Text = string.Concat(new string[]
-					{
-						"Serial : ",
-						this._usb2any.SerialNumber,
-						"    Firmware Version : ",
-						this._usb2any.Version
-					});
+					this.label1.Text = "Serial : " + this._usb2any.SerialNumber + "    Firmware Version : " + this._usb2any.Version;
 					this.btnOpen.Enabled = false;
                     // Tick handlers are added with +=, so each successful open attaches another
                     // copy and a timer tick would run its handler once per open. The button is
@@ -469,7 +461,7 @@ namespace BELLERIA
 			{
 				// The console line prints nudOffset, not regAddr, so it may name a different
 				// register than the one read.
-				Console.WriteLine("Read from reg " + this.nudOffset.Value + " get " + (byte)b);
+				Console.WriteLine("Read from reg " + this.nudOffset.Value + " get " + b);
 				this.I2Creaddata = b;
 				this.txt6_I2C_ReadStatus.Text = " Read " + regAddr.ToString("X") + " with  " + b.ToString("X") + " Successful ";
 				return;
@@ -512,7 +504,7 @@ namespace BELLERIA
             {
                 // rampTimeDefs and the combo items are filled in the same order in
                 // Initialize_RampDefs, so the selected index picks the matching definition.
-                Rtime_Definition currentRampTime = (Rtime_Definition)rampTimeDefs[comboBox_RampTimeSelect.SelectedIndex];
+                Rtime_Definition currentRampTime = rampTimeDefs[comboBox_RampTimeSelect.SelectedIndex];
                 lbl_RampTime1.Text = currentRampTime.RampTimeValue1;
                 lbl_RampTime2.Text = currentRampTime.RampTimeValue2;
             }
@@ -641,7 +633,7 @@ namespace BELLERIA
             {
                 // Smoothing sends the repeat count R with flag 1. Otherwise byte 6 carries tDN and
                 // flag 0, and the scaled stepdn goes in bytes 8–9.
-                writeData[6] = Convert.ToByte(Convert.ToByte(R));
+                writeData[6] = R;
                 writeData[7] = Convert.ToByte(1);
                 SA_Byte = BitConverter.GetBytes(step);
                 writeData[8] = SA_Byte[0];
@@ -652,7 +644,7 @@ namespace BELLERIA
             }
             else
             {
-                writeData[6] = Convert.ToByte(Convert.ToByte(tDN));
+                writeData[6] = Convert.ToByte(tDN);
                 writeData[7] = Convert.ToByte(0);
                 SA_Byte = BitConverter.GetBytes(stepdn);
                 writeData[8] = SA_Byte[0];
