@@ -529,8 +529,8 @@ namespace BELLERIA
 
         public void Initialize_RampDefs()
         {
-            // The combo list and rampTimeDefs share this list instance, so any change here shows up in
-            // both.
+            // The combo list and rampTimeDefs share this list instance, so any change here shows
+            // up in both.
             Ramp_Regs.Add(new Rtime_Definition("2", "1", "2 sec"));
             Ramp_Regs.Add(new Rtime_Definition("4", "2", "4 sec"));
             Ramp_Regs.Add(new Rtime_Definition("8", "3", "8 sec"));
